@@ -8,7 +8,7 @@ using System;
 /// else
 /// $@"{FromYear}-{ToYear}"
 /// </summary>
-public class YearRange : IEquatable<int>, IComparable<YearRange>
+public class YearRange : IEquatable<int>, IComparable<YearRange>, IComparable
 {
     public int FromYear { get; set; }
     public int ToYear { get; set; }
@@ -40,6 +40,11 @@ public class YearRange : IEquatable<int>, IComparable<YearRange>
     public int CompareTo(YearRange other)
     {
         return this.FromYear.CompareTo(other.FromYear);
+    }
+
+    public int CompareTo(object obj)
+    {
+        return CompareTo((YearRange)obj);
     }
 
     public static bool operator <(YearRange left, YearRange right)
