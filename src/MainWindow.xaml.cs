@@ -1,5 +1,4 @@
 using System.Windows;
-using TelerikSortingError.ServiceReference1;
 
 namespace TelerikSortingError
 {
@@ -12,7 +11,7 @@ namespace TelerikSortingError
 
         private async void Window_Loaded(object sender, RoutedEventArgs e)
         {
-            grid.ItemsSource = await new Service1Client().ItemListAsync();
+            grid.ItemsSource = await new ServiceReference1.Service1Client().ItemListAsync();
         }
     }
 }

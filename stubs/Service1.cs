@@ -1,4 +1,4 @@
-// A stand-in for the Service1 WCF service: answers ItemList in SOAP 1.1 with the items of a JSON file.
+// A stand-in for the Service1 WCF service: answers ItemList with the items of a JSON file.
 using System.Collections.ObjectModel;
 using System.IO;
 using System.Net;
@@ -25,18 +25,15 @@ namespace TelerikSortingError
             {
                 while (true)
                 {
-                    var response = listener.GetContext().Response;
+                    using var response = listener.GetContext().Response;
                     var items = JsonSerializer.Deserialize<ObservableCollection<item>>(File.ReadAllText(file));
                     var soap = "http://schemas.xmlsoap.org/soap/envelope/";
                     response.ContentType = "text/xml";
-                    using (var writer = XmlWriter.Create(response.OutputStream))
-                    {
-                        writer.WriteStartElement("Envelope", soap);
-                        writer.WriteStartElement("Body", soap);
-                        writer.WriteStartElement("ItemListResponse", "http://tempuri.org/");
-                        new DataContractSerializer(items.GetType(), "ItemListResult", "http://tempuri.org/").WriteObject(writer, items);
-                    }
-                    response.Close();
+                    using var writer = XmlWriter.Create(response.OutputStream);
+                    writer.WriteStartElement("Envelope", soap);
+                    writer.WriteStartElement("Body", soap);
+                    writer.WriteStartElement("ItemListResponse", "http://tempuri.org/");
+                    new DataContractSerializer(items.GetType(), "ItemListResult", "http://tempuri.org/").WriteObject(writer, items);
                 }
             });
         }
