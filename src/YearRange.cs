@@ -24,8 +24,8 @@ public class YearRange : IEquatable<int>, IComparable<YearRange>, IComparable
 
     public override bool Equals(object obj)
     {
-        YearRange value = (YearRange)obj;
-        return (value.Year >= FromYear && value.Year <= ToYear);
+        YearRange value = obj as YearRange;
+        return value != null && (value.Year >= FromYear && value.Year <= ToYear);
     }
 
     public override int GetHashCode()

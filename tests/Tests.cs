@@ -33,6 +33,6 @@ public class Tests
         Assert.True(range.Equals(1990) && range.Equals(1992) && range.Equals(1995));
         Assert.False(range.Equals(1989) || range.Equals(1996));
         Assert.True(range.Equals(new YearRange { Year = 1993 }));
-        Assert.False(range.Equals(new YearRange { Year = 1996 }));
+        Assert.False(range.Equals(new YearRange { Year = 1996 }) || range.Equals(null) || range.Equals("1993"));
     }
 }
