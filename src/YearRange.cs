@@ -25,7 +25,7 @@ public class YearRange : IEquatable<int>, IComparable<YearRange>, IComparable
     public override bool Equals(object obj)
     {
         YearRange value = obj as YearRange;
-        return value != null && (value.Year >= FromYear && value.Year <= ToYear);
+        return value != null && Equals(value.Year);
     }
 
     public override int GetHashCode()
